@@ -1,0 +1,14 @@
+using System;
+using System.ComponentModel;
+
+namespace TORTATOR.IVR.IML.Classes.ScriptActions
+{
+	/// <summary>
+	/// Waits before the next action.
+	/// </summary>
+	[Serializable]
+	[DisplayName("Wait")]
+	public class Delay : ScriptAction
+	{
+	}
+}
