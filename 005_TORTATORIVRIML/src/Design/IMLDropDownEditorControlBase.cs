@@ -37,7 +37,6 @@ namespace TORTATOR.IVR.IML.Design
 			toolStrip.Dock = DockStyle.Top;
 			toolStrip.GripStyle = ToolStripGripStyle.Hidden;
 			btnInsert = new ToolStripDropDownButton("Insert");
-			btnInsert.DropDownItemClicked += delegate(object sender, ToolStripItemClickedEventArgs e) { OnInsertText(e.ClickedItem.Text); };
 			toolStrip.Items.Add(btnInsert);
 			toolStrip.Items.Add(new ToolStripButton("OK", null, delegate { Close(false); }));
 			toolStrip.Items.Add(new ToolStripButton("Cancel", null, delegate { Close(true); }));
@@ -54,7 +53,9 @@ namespace TORTATOR.IVR.IML.Design
 			this.editorService = editorService;
 			btnInsert.DropDownItems.Clear();
 			foreach (string word in GetPageWords(scriptElement))
-				btnInsert.DropDownItems.Add(word);
+				// Picked on mouse down: Mono closes the property grid's drop-down on a click outside
+				// it, before the menu item's Click, and the text must be in by then.
+				btnInsert.DropDownItems.Add(word).MouseDown += delegate(object sender, MouseEventArgs e) { OnInsertText(((ToolStripItem)sender).Text); };
 			OnInitialized();
 		}
 
