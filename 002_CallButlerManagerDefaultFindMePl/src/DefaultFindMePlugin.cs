@@ -6,7 +6,7 @@ using System.Windows.Forms;
 using CallButler.Manager.Plugin;
 using CallButler.Manager.Controls;
 
-using TORTATOR.CallButler.Data;
+using TORTATOR.CallButler.ManagementInterface.ManagementServices;
 
 namespace CallButler.Manager.DefaultFindMePlugin
 {
