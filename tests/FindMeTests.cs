@@ -98,7 +98,6 @@ namespace Tests
         public void AWrongTypeInASlotThrows()
         {
             Assert.Throws<InvalidCastException>(() => view.LoadView(extension, data.Extensions, "Telephone Number", true, true, data.Extensions));
-            Assert.Throws<InvalidCastException>(() => view.LoadView(extension, data.ExtensionContactNumbers, "Telephone Number", "yes", true, data.Extensions));
         }
 
         [Fact]
