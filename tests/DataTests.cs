@@ -22,6 +22,24 @@ namespace Tests
                 Assert.False(string.IsNullOrWhiteSpace((string)getter.GetValue(null)), getter.Name);
         }
 
+        /// <summary>
+        /// A value of the property's type that differs from property to property.
+        /// </summary>
+        static object Sample(PropertyInfo property, int index)
+        {
+            if (property.PropertyType == typeof(string)) return property.Name + index;
+            if (property.PropertyType == typeof(int)) return 1000 + index;
+            if (property.PropertyType == typeof(short)) return (short)(10 + index);
+            if (property.PropertyType == typeof(bool)) return index % 2 == 0;
+            if (property.PropertyType == typeof(Guid)) return Guid.NewGuid();
+            return TimeSpan.FromMinutes(-30 * index);
+        }
+
+        static PropertyInfo[] TypedProperties(Type rowType)
+        {
+            return rowType.GetProperties(BindingFlags.Public | BindingFlags.Instance | BindingFlags.DeclaredOnly);
+        }
+
         [Fact]
         public void TypedRowsSurviveAnXmlRoundTrip()
         {
@@ -29,27 +47,17 @@ namespace Tests
             Data.CallButlerDataset.VoicemailsRow voicemail = data.Voicemails.NewVoicemailsRow();
             voicemail[data.Voicemails.CallerHostColumn] = "host";
             data.Voicemails.AddVoicemailsRow(voicemail);
-
-            Data.CallButlerDataset.PersonalizedGreetingsRow greeting = data.PersonalizedGreetings.NewPersonalizedGreetingsRow();
-            greeting.PersonalizedGreetingID = Guid.NewGuid();
-            greeting.CustomerID = 7;
-            greeting.CallerDisplayName = "Ann";
-            greeting.Type = 3;
-            greeting.UseRegex = true;
-            data.PersonalizedGreetings.AddPersonalizedGreetingsRow(greeting);
-
-            Data.CallButlerDataset.ProvidersRow provider = data.Providers.NewProvidersRow();
-            provider.ProviderID = Guid.NewGuid();
-            provider.Name = "trunk";
-            provider.Expires = 600;
-            provider.IsEnabled = true;
-            data.Providers.AddProvidersRow(provider);
-
-            Data.CallButlerDataset.ScriptSchedulesRow schedule = data.ScriptSchedules.NewScriptSchedulesRow();
-            schedule.ScriptScheduleID = Guid.NewGuid();
-            schedule.Priority = 2;
-            schedule.HoursOfOperationUTCOffset = TimeSpan.FromHours(-5);
-            data.ScriptSchedules.AddScriptSchedulesRow(schedule);
+            DataRow[] rows = { data.PersonalizedGreetings.NewPersonalizedGreetingsRow(), data.Providers.NewProvidersRow(), data.ScriptSchedules.NewScriptSchedulesRow() };
+            data.PersonalizedGreetings.AddPersonalizedGreetingsRow((Data.CallButlerDataset.PersonalizedGreetingsRow)rows[0]);
+            data.Providers.AddProvidersRow((Data.CallButlerDataset.ProvidersRow)rows[1]);
+            data.ScriptSchedules.AddScriptSchedulesRow((Data.CallButlerDataset.ScriptSchedulesRow)rows[2]);
+            foreach (DataRow row in rows)
+            {
+                PropertyInfo[] properties = TypedProperties(row.GetType());
+                Assert.NotEmpty(properties);
+                for (int index = 0; index < properties.Length; index++)
+                    properties[index].SetValue(row, Sample(properties[index], index));
+            }
 
             StringWriter xml = new StringWriter();
             data.WriteXml(xml);
@@ -59,17 +67,12 @@ namespace Tests
             Assert.Equal(1, back.Voicemails.Count);
             Assert.False(back.Voicemails[0].IsCallerHostNull());
             Assert.True(back.Voicemails[0].IsCallerUsernameNull());
-            Assert.Equal(greeting.PersonalizedGreetingID, back.PersonalizedGreetings[0].PersonalizedGreetingID);
-            Assert.Equal(7, back.PersonalizedGreetings[0].CustomerID);
-            Assert.Equal("Ann", back.PersonalizedGreetings[0].CallerDisplayName);
-            Assert.Equal((short)3, back.PersonalizedGreetings[0].Type);
-            Assert.True(back.PersonalizedGreetings[0].UseRegex);
-            Assert.Equal(provider.ProviderID, back.Providers[0].ProviderID);
-            Assert.Equal("trunk", back.Providers[0].Name);
-            Assert.Equal(600, back.Providers[0].Expires);
-            Assert.True(back.Providers[0].IsEnabled);
-            Assert.Equal(2, back.ScriptSchedules[0].Priority);
-            Assert.Equal(TimeSpan.FromHours(-5), back.ScriptSchedules[0].HoursOfOperationUTCOffset);
+            DataRow[] readBack = { back.PersonalizedGreetings[0], back.Providers[0], back.ScriptSchedules[0] };
+            for (int table = 0; table < rows.Length; table++)
+            {
+                foreach (PropertyInfo property in TypedProperties(rows[table].GetType()))
+                    Assert.Equal(property.GetValue(rows[table]), property.GetValue(readBack[table]));
+            }
         }
 
         [Fact]
