@@ -22,11 +22,6 @@ namespace TORTATOR.IVR.IML.Design
 		bool followClickedLinks;
 
 		/// <summary>
-		/// The script element whose text is edited.
-		/// </summary>
-		protected ScriptElement scriptElement;
-
-		/// <summary>
 		/// Gets or sets the characters that begin a highlighted word.
 		/// </summary>
 		public char[] TriggerCharacters
@@ -57,11 +52,11 @@ namespace TORTATOR.IVR.IML.Design
 		}
 
 		/// <summary>
-		/// Links the editor to the element whose text it edits.
+		/// Readies the editor for the element whose text it edits: the highlighting is drawn
+		/// from the text alone.
 		/// </summary>
 		public void Initialize(ScriptElement scriptElement)
 		{
-			this.scriptElement = scriptElement;
 			RedrawSyntaxHighlighting();
 		}
 
