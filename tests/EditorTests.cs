@@ -125,6 +125,7 @@ namespace Tests
                 editor.TriggerCharacters = new[] { '@', '#' };
                 editor.Text = "WHERE x=@Caller AND #Tag, a@b";
                 editor.RedrawSyntaxHighlighting();
+                Assert.NotEqual(IntPtr.Zero, editor.Handle);
                 Color plain = ColorAt(editor, 0);
                 Assert.NotEqual(plain, ColorAt(editor, editor.Text.IndexOf("@Caller") + 3));
                 Assert.NotEqual(plain, ColorAt(editor, editor.Text.IndexOf("#Tag")));

@@ -91,6 +91,16 @@ namespace TORTATOR.IVR.IML.Design
 		}
 
 		/// <summary>
+		/// Colours the text again: under Mono the rich text box drops its formatting when its
+		/// window is made, after the value has been set.
+		/// </summary>
+		protected override void OnHandleCreated(EventArgs e)
+		{
+			base.OnHandleCreated(e);
+			RedrawSyntaxHighlighting();
+		}
+
+		/// <summary>
 		/// Opens a clicked link when FollowClickedLinks is true.
 		/// </summary>
 		protected override void OnLinkClicked(LinkClickedEventArgs e)
