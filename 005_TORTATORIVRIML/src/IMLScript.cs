@@ -76,6 +76,7 @@ namespace TORTATOR.IVR.IML
 			}
 			set
 			{
+				value.imlScript = script;
 				List[index] = value;
 			}
 		}

@@ -46,6 +46,9 @@ namespace TORTATOR.IVR.IML.Classes
             }
             set
             {
+                // As in Remove and Add, the replaced action loses its container and the new one takes it.
+                ((ScriptAction)List[index]).container = null;
+                value.container = container;
                 List[index] = value;
             }
         }

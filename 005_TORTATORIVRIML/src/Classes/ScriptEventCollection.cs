@@ -44,6 +44,7 @@ namespace TORTATOR.IVR.IML.Classes
 			}
 			set
 			{
+				value.container = container;
 				List[index] = value;
 			}
 		}

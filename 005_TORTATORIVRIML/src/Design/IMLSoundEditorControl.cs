@@ -88,6 +88,7 @@ namespace TORTATOR.IVR.IML.Design
                     // recording control from the saved path.
                     Value = saveDialog.FileName;
 				}
+				saveDialog.Dispose();
 			}
 		}
 
