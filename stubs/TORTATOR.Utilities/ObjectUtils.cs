@@ -1,5 +1,5 @@
 // Stand-in for the maker's utility library (TORTATOR.Utilities), which no registry serves:
-// only the member that part 005 calls.
+// only the member that the IML library calls.
 using System;
 using System.Reflection;
 

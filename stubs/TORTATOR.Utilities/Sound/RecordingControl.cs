@@ -1,5 +1,5 @@
 // Stand-in for the maker's sound recording control (TORTATOR.Utilities.Sound), which no registry
-// serves: the members that part 005 calls, with Open, Record, Play and Stop buttons. It records
+// serves: the members that the IML library calls, with Open, Record, Play and Stop buttons. It records
 // from SilentInputDevice, the stand-in for a microphone.
 using System;
 using System.IO;
